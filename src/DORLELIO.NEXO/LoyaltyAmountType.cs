@@ -3,18 +3,6 @@ namespace NEXO {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=true)]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    [System.Runtime.InteropServices.GuidAttribute("8ad24f14-b4fb-4a1b-9db6-4fc06bc4cd88")]
-    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    public interface ILoyaltyAmountType {
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
-    [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=true)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -699,6 +699,228 @@ namespace NEXO
         string XSD_ClassName { get; }
     }
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=true)]
+    [System.Runtime.InteropServices.GuidAttribute("5eaebb24-79e7-482f-8bb4-206985aecfad")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public class CheckDataType : ICheckDataType
+    {
+        private string bankIDField = null;
+
+        private string accountNumberField = null;
+
+        private string checkNumberField = null;
+
+        private NEXO.TrackDataType trackDataField = new NEXO.TrackDataType();
+
+        private string checkCardNumberField = null;
+
+        private string typeCodeField = null;
+
+        private string countryField = null;
+
+        private bool bankIDField_XSD_HasBeenSet = false;
+
+        private bool accountNumberField_XSD_HasBeenSet = false;
+
+        private bool checkNumberField_XSD_HasBeenSet = false;
+
+        private bool checkCardNumberField_XSD_HasBeenSet = false;
+
+        private bool typeCodeField_XSD_HasBeenSet = false;
+
+        private bool countryField_XSD_HasBeenSet = false;
+
+        private bool _XSD_Optimizing = false;
+
+        public CheckDataType()
+        {
+            this.typeCodeField = "Personal";
+        }
+
+        public CheckDataType(CheckDataType value)
+        {
+            if ((value == null))
+            {
+                return;
+            }
+            this.BankID = value.BankID;
+            this.AccountNumber = value.AccountNumber;
+            this.CheckNumber = value.CheckNumber;
+            this.TrackData = value.TrackData;
+            this.CheckCardNumber = value.CheckCardNumber;
+            this.TypeCode = value.TypeCode;
+            this.Country = value.Country;
+            this.XSD_Optimizing = value.XSD_Optimizing;
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string BankID
+        {
+            get
+            {
+                return this.bankIDField;
+            }
+            set
+            {
+                this.bankIDField = value;
+                this.bankIDField_XSD_HasBeenSet = (this.bankIDField != null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string AccountNumber
+        {
+            get
+            {
+                return this.accountNumberField;
+            }
+            set
+            {
+                this.accountNumberField = value;
+                this.accountNumberField_XSD_HasBeenSet = (this.accountNumberField != null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string CheckNumber
+        {
+            get
+            {
+                return this.checkNumberField;
+            }
+            set
+            {
+                this.checkNumberField = value;
+                this.checkNumberField_XSD_HasBeenSet = (this.checkNumberField != null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public NEXO.TrackDataType TrackData
+        {
+            get
+            {
+                if ((this._XSD_Optimizing && !this.trackDataField.XSD_HasBeenSet))
+                {
+                    return null;
+                }
+                else
+                {
+                    return this.trackDataField;
+                }
+            }
+            set
+            {
+                if ((value == null))
+                {
+                    this.trackDataField = new NEXO.TrackDataType();
+                }
+                else
+                {
+                    this.trackDataField = value;
+                }
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string CheckCardNumber
+        {
+            get
+            {
+                return this.checkCardNumberField;
+            }
+            set
+            {
+                this.checkCardNumberField = value;
+                this.checkCardNumberField_XSD_HasBeenSet = (this.checkCardNumberField != null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Personal")]
+        public string TypeCode
+        {
+            get
+            {
+                return this.typeCodeField;
+            }
+            set
+            {
+                this.typeCodeField = value;
+                this.typeCodeField_XSD_HasBeenSet = (this.typeCodeField != null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Country
+        {
+            get
+            {
+                return this.countryField;
+            }
+            set
+            {
+                this.countryField = value;
+                this.countryField_XSD_HasBeenSet = (this.countryField != null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnore()]
+        internal bool XSD_HasBeenSet
+        {
+            get
+            {
+                if (((((((this.bankIDField_XSD_HasBeenSet 
+                            || this.accountNumberField_XSD_HasBeenSet) 
+                            || this.checkNumberField_XSD_HasBeenSet) 
+                            || ((this.TrackData != null) 
+                            && this.TrackData.XSD_HasBeenSet)) 
+                            || this.checkCardNumberField_XSD_HasBeenSet) 
+                            || this.typeCodeField_XSD_HasBeenSet) 
+                            || this.countryField_XSD_HasBeenSet))
+                {
+                    return true;
+                }
+                return false;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnore()]
+        internal bool XSD_Optimizing
+        {
+            get
+            {
+                return this._XSD_Optimizing;
+            }
+            set
+            {
+                {
+                    this._XSD_Optimizing = value;
+                    if ((this.TrackData != null))
+                    {
+                        this.TrackData.XSD_Optimizing = value;
+                    }
+                }
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public string XSD_ClassName
+        {
+            get
+            {
+                return "CheckDataType";
+            }
+        }
+    }
+
     [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.Guid("cda0b753-ae70-447c-ac71-789a2b607214")]
     [System.Runtime.InteropServices.ComVisible(true)]

@@ -1,6 +1,89 @@
 namespace NEXO
 {
     /// <summary>
+    /// Type ErrorConditionEnumeration
+    /// </summary>
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public enum ErrorConditionEnumeration
+    {
+
+        /// <remarks/>
+        _begin,
+
+        /// <remarks/>
+        Aborted,
+
+        /// <remarks/>
+        Busy,
+
+        /// <remarks/>
+        Cancel,
+
+        /// <remarks/>
+        DeviceOut,
+
+        /// <remarks/>
+        InProgress,
+
+        /// <remarks/>
+        InsertedCard,
+
+        /// <remarks/>
+        LoggedOut,
+
+        /// <remarks/>
+        MessageFormat,
+
+        /// <remarks/>
+        NotAllowed,
+
+        /// <remarks/>
+        NotFound,
+
+        /// <remarks/>
+        PaymentRestriction,
+
+        /// <remarks/>
+        Refusal,
+
+        /// <remarks/>
+        UnavailableDevice,
+
+        /// <remarks/>
+        UnavailableService,
+
+        /// <remarks/>
+        UnreachableHost,
+
+        /// <remarks/>
+        WrongPIN,
+        _end,
+    }
+
+
+    /// <summary>
+    /// Type GlobalStatusEnumeration
+    /// </summary>
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public enum GlobalStatusEnumeration
+    {
+
+        /// <remarks/>
+        _begin,
+
+        /// <remarks/>
+        OK,
+        _end,
+    }
+
+
+    /// <summary>
     /// Type IdentificationSupportEnumeration
     /// </summary>
     [System.Serializable()]
@@ -1254,6 +1337,67 @@ namespace NEXO
 
         /// <remarks/>
         Duplicate,
+        _end,
+    }
+
+
+    /// <summary>
+    /// Type TagsEnumeration
+    /// </summary>
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public enum TagsEnumeration
+    {
+
+        /// <remarks/>
+        _begin,
+
+        /// <remarks/>
+        POIID,
+
+        /// <remarks/>
+        SaleID,
+
+        /// <remarks/>
+        Result,
+
+        /// <remarks/>
+        AdditionalResponse,
+
+        /// <remarks/>
+        GlobalStatus,
+
+        /// <remarks/>
+        CertificationCode,
+
+        /// <remarks/>
+        SoftwareVersion,
+
+        /// <remarks/>
+        ApplicationName,
+
+        /// <remarks/>
+        ProviderIdentification,
+
+        /// <remarks/>
+        POISerialNumber,
+
+        /// <remarks/>
+        OperatorID,
+
+        /// <remarks/>
+        DateTime,
+
+        /// <remarks/>
+        InputCommand,
+
+        /// <remarks/>
+        EventToNotify,
+
+        /// <remarks/>
+        PaymentInstrumentType,
         _end,
     }
 

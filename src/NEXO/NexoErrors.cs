@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using COMMON;
-using static NEXO.NexoEnums;
+using NexoEnums = NEXO;
 using System.Net.Sockets;
 
 namespace NEXO
@@ -10,7 +10,7 @@ namespace NEXO
     // Brancher toutes les erreurs possibles
     // Parfois, besoin de donner une information en plus de l'erreur
     [ComVisible(false)]
-     class NexoErrors
+    public class NexoErrors
     {
         public static string Aborted(NexoResponseType r, string status, string abortreason, string saleid, string serviceid)
         {
@@ -20,6 +20,7 @@ namespace NEXO
             }
             else
             {
+                r.Result = NexoEnums.ResultEnumeration.Failure;
                 r.ErrorCondition = NexoEnums.ErrorConditionEnumeration.Aborted;
                 r.AdditionalResponse = "Service aborted during " + status + " - Reason+: " + abortreason + " - From: " + saleid + " - Message ID: " + serviceid;
                 CLog.Add(r.AdditionalResponse, TLog.ADDMESS);

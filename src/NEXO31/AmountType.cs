@@ -1,6 +1,12 @@
 namespace NEXO {
     using System.Xml.Serialization;
 
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("2b3d7e2e-6dc7-4588-a947-0833b95d2497")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IAmountType {
+    }
+
     /// <summary>
     /// <para>Amounts wherever they appear in messages.</para>
     /// </summary>

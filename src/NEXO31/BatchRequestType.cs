@@ -2,6 +2,12 @@ namespace NEXO {
     using System.Xml.Serialization;
     
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("a6f7466a-0941-4954-8c32-429849f81c47")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IBatchRequestType {
+    }
+
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

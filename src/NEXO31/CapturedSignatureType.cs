@@ -1,6 +1,12 @@
 namespace NEXO {
     using System.Xml.Serialization;
 
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("88129633-b1ed-4841-9527-2c95132c1cae")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface ICapturedSignatureType {
+    }
+
     /// <summary>
     /// <para>Captured signature data</para>
     /// </summary>

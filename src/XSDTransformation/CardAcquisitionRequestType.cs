@@ -2,6 +2,12 @@ using System.Xml.Serialization;
 
 namespace NEXO
 {
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("ed7b8427-6ec1-41b2-ae22-535edd9cd7e4")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface ICardAcquisitionRequestType {
+    }
+
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
     [System.SerializableAttribute()]

@@ -1,6 +1,12 @@
 namespace NEXO {
     
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("eb5e1321-ce9c-459a-ba95-e7dca98af257")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IBalanceInquiryResponseType {
+    }
+
     /// <summary>
     ///Information about the balance inquiry.
     ///

@@ -1,4 +1,10 @@
 namespace NEXO {
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("b4569519-84e6-43fc-aca1-0a9f8c9479b3")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface INamedKeyEncryptedDataType {
+    }
+
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=true)]

@@ -726,6 +726,12 @@ namespace NEXO {
         }
     }
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("0d600bf6-935c-4cae-8289-9941f3275d5f")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IMobileDataType {
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=true)]

@@ -8,6 +8,12 @@ namespace NEXO
     using System.Xml.Schema;
     using System.Runtime.InteropServices;
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("0aa0f105-9106-4216-9958-5e917b2e2aa9")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IAdminRequestType {
+    }
+
     /// <summary>
     /// XmlRoot representation of the XSD element 'AdminRequest'.
     /// </summary>

@@ -8,6 +8,12 @@ namespace NEXO
     using System.Xml.Schema;
     using System.Runtime.InteropServices;
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("bf59003c-b8d0-4799-9538-d2768791a3a0")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IAdminResponseType {
+    }
+
     /// <summary>
     /// XmlRoot representation of the XSD element 'AdminResponse'.
     /// </summary>

@@ -6,6 +6,12 @@ using System.Runtime.InteropServices;
 
 namespace NEXO
 {
+	[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+	[System.Runtime.InteropServices.GuidAttribute("bbad2731-b92c-4ba1-9257-b3a2cd152a1b")]
+	[System.Runtime.InteropServices.ComVisibleAttribute(true)]
+	public interface IMessageHeaderType {
+	}
+
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
 	[System.SerializableAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -8,6 +8,12 @@ namespace NEXO
     using System.Xml.Schema;
     using System.Runtime.InteropServices;
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("040bf6cd-f902-4d00-b560-0a68908cfdb0")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IAllowedProductType {
+    }
+
     /// <summary>
     /// XmlRoot representation of the XSD element 'AllowedProduct'.
     /// </summary>

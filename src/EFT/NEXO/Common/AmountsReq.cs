@@ -9,6 +9,12 @@ namespace NEXO
     using System.Runtime.InteropServices;
     
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("02cc2b73-0476-47f6-9f32-0143753a5ce8")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IAmountsReqType {
+    }
+
     /// <summary>
     /// XmlRoot representation of the XSD element 'AmountsReq'.
     /// </summary>

@@ -8,6 +8,12 @@ namespace NEXO
     using System.Xml.Schema;
     using System.Runtime.InteropServices;
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("4ee6abd4-d462-46db-98a2-876863afd8d5")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IAmountsRespType {
+    }
+
     /// <summary>
     /// XmlRoot representation of the XSD element 'AmountsResp'.
     /// </summary>

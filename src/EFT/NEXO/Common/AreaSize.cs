@@ -9,6 +9,12 @@ namespace NEXO
     using System.Runtime.InteropServices;
 
 
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("8b486873-0471-47ed-a02c-f3332f8f5cfc")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IAreaSizeType {
+    }
+
     /// <summary>
     /// XmlRoot representation of the XSD element 'AreaSize'.
     /// </summary>

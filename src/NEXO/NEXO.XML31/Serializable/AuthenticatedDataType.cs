@@ -2,6 +2,12 @@ namespace NEXO {
     using System;
     
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("07cf5bc7-5c01-45a7-a40f-89c52baa97a6")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IAuthenticatedDataType {
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -2,6 +2,12 @@ namespace NEXO {
     using System;
     
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("96267285-6809-4dfa-b0ff-d6d447b7c990")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IOutputResultType {
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -11,6 +11,12 @@ namespace NEXO {
 
 
 
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("ba963c07-1488-43f2-81aa-e5acb0b9d5d0")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IOutputContentType {
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -2,6 +2,12 @@ namespace NEXO {
     using System.Xml.Serialization;
     
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("72452c52-9b21-410e-be5c-4ddce8478b11")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IBatchResponseType {
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -116,7 +116,7 @@ namespace NEXO
 	public class NexoTransactionReport : NexoService, INexoTransactionReport
 	{
 		public NexoTransactionReport() :
-		    base(MessageCategoryEnumeration.TransactionStatus)
+		    base(MessageCategoryEnumeration.TransactionReport)
 		{
 
 			base.RequestItem = new TransactionReportRequestType();

@@ -8,6 +8,12 @@ namespace NEXO
     using System.Xml.Schema;
     using System.Runtime.InteropServices;
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("daf43c4e-d884-4fa7-8862-1b5b5b8a2b05")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IBalanceInquiryRequestType {
+    }
+
     /// <summary>
     /// XmlRoot representation of the XSD element 'BalanceInquiryRequest'.
     /// </summary>

@@ -8,6 +8,12 @@ namespace NEXO
     using System.Xml.Schema;
     using System.Runtime.InteropServices;
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("27782cad-61d4-461d-ab15-0c0f1a9145e2")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IMessageReferenceType {
+    }
+
     /// <summary>
     /// XmlRoot representation of the XSD element 'MessageReference'.
     /// </summary>

@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using PMS.COMMON.FUNCTION;
-using PMS.COMMON.PARAMETER;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -810,6 +808,12 @@ namespace NEXO {
 		}
 	}
 
+
+	[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+	[System.Runtime.InteropServices.GuidAttribute("b689a7c6-1612-4e30-af18-76cacd1db0fb")]
+	[System.Runtime.InteropServices.ComVisibleAttribute(true)]
+	public interface IAbortRequestType {
+	}
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
 	[System.SerializableAttribute()]

@@ -2,6 +2,12 @@ namespace NEXO {
     using System.Xml.Serialization;
     
     
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.GuidAttribute("d9425621-14aa-430d-98dc-571084b5809e")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public interface IOriginalPOITransactionType {
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.5.1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
