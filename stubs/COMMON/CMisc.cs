@@ -36,8 +36,8 @@ namespace COMMON
         /// </summary>
         public static object GetEnumValue(Type enumType, string name, object defaultValue)
         {
-            if (name != null && Enum.IsDefined(enumType, name) && IsEnumValue(enumType, Enum.Parse(enumType, name)))
-                return Enum.Parse(enumType, name);
+            object value = name != null && Enum.IsDefined(enumType, name) ? Enum.Parse(enumType, name) : null;
+            if (value != null && IsEnumValue(enumType, value)) return value;
             return Enum.ToObject(enumType, defaultValue ?? int.MaxValue);
         }
 
