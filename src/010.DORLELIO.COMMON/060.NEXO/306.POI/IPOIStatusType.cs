@@ -548,7 +548,7 @@ namespace NEXO
                 {
                     if (this.CashHandlingDeviceAddItem(value))
                     {
-                        return this.CashHandlingDeviceLength();
+                        return (this.CashHandlingDeviceLength() - 1);
                     }
                     else
                     {
