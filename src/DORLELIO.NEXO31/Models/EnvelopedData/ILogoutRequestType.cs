@@ -49,7 +49,7 @@ namespace NEXO {
 			}
 			set {
 				this.maintenanceAllowedField = value;
-				this.maintenanceAllowedField_XSD_HasBeenSet = this.maintenanceAllowedField;
+				this.maintenanceAllowedField_XSD_HasBeenSet = true;
 			}
 		}
 
