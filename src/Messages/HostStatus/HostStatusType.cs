@@ -76,7 +76,7 @@ namespace NEXO
             set
             {
                 this.isReachableFlagField = value;
-                this.isReachableFlagField_XSD_HasBeenSet = this.isReachableFlagField;
+                this.isReachableFlagField_XSD_HasBeenSet = true;
             }
         }
 
