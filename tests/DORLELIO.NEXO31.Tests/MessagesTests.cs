@@ -88,5 +88,6 @@ public class MessagesTests
         Assert.False(transaction.SaleItemRemoveItem(-1));
         Assert.Equal(3, transaction.SaleItemInsertItem(5, third));
         Assert.Equal(3, transaction.SaleItemLength());
+        Assert.True(new EnvelopedDataType().ItemsAddItem(new KEKType()));
     }
 }

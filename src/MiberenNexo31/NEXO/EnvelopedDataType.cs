@@ -8,7 +8,7 @@ namespace NEXO {
     [System.Runtime.InteropServices.GuidAttribute("3d089270-f079-4422-b44e-2ea3cc11b23c")]
     public class EnvelopedDataType : IEnvelopedDataType {
         
-        private object[] itemsField=null;
+        private object[] itemsField=new object[0];
         
         private EncryptedContentType encryptedContentField = new EncryptedContentType();
         
