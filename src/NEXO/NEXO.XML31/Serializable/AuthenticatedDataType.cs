@@ -17,7 +17,7 @@ namespace NEXO {
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
     public class AuthenticatedDataType : System.Object, IAuthenticatedDataType {
         
-        private object[] itemsField = null;
+        private object[] itemsField = new object[0];
         
         private AlgorithmIdentifier mACAlgorithmField = new AlgorithmIdentifier();
         
