@@ -92,6 +92,8 @@ namespace NEXO
         /// <param name="v"></param>
         public NexoTextString(string name, string v) : base(name)
         {
+            if (!string.IsNullOrEmpty(v))
+                Value = v;
         }
     }
 
