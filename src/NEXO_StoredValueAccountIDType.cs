@@ -428,7 +428,7 @@ namespace NEXO
                 {
                     if (this.EntryModeAddItem(value))
                     {
-                        return this.EntryModeLength();
+                        return (this.EntryModeLength() - 1);
                     }
                     else
                     {

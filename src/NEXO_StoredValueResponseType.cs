@@ -404,7 +404,7 @@ namespace NEXO
                 {
                     if (this.StoredValueResultAddItem(value))
                     {
-                        return this.StoredValueResultLength();
+                        return (this.StoredValueResultLength() - 1);
                     }
                     else
                     {

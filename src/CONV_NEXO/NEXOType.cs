@@ -321,7 +321,7 @@ namespace NEXO {
                 }
                 if ((this.menuEntryField.Length <= index)) {
                     if (this.MenuEntryAddItem(value)) {
-                        return this.MenuEntryLength();
+                        return (this.MenuEntryLength() - 1);
                     }
                     else {
                         return -1;
@@ -451,7 +451,7 @@ namespace NEXO {
                 }
                 if ((this.outputSignatureField.Length <= index)) {
                     if (this.OutputSignatureAddItem(value)) {
-                        return this.OutputSignatureLength();
+                        return (this.OutputSignatureLength() - 1);
                     }
                     else {
                         return -1;
@@ -856,7 +856,7 @@ namespace NEXO {
                 }
                 if ((this.customerOrderReqField.Length <= index)) {
                     if (this.CustomerOrderReqAddItem(value)) {
-                        return this.CustomerOrderReqLength();
+                        return (this.CustomerOrderReqLength() - 1);
                     }
                     else {
                         return -1;

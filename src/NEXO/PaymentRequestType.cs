@@ -175,7 +175,7 @@ namespace NEXO {
                 }
                 if (loyaltyDataField.Length <= index) {
                     if(LoyaltyDataAddItem(value)){
-                        return LoyaltyDataLength();
+                        return (LoyaltyDataLength() - 1);
                     }
                     return -1;
                 }

@@ -175,7 +175,7 @@ namespace NEXO {
                 }
                 if (saleItemField.Length <= index) {
                     if(SaleItemAddItem(value)){
-                        return SaleItemLength();
+                        return (SaleItemLength() - 1);
                     }
                     return -1;
                 }

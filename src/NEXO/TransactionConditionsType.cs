@@ -275,7 +275,7 @@ namespace NEXO
 			try {
 				if (this.allowedPaymentBrandField == null) return -1;
 				if (this.allowedPaymentBrandField.Length <= index) {
-					if (AllowedPaymentBrandAddItem(value)) return AllowedPaymentBrandLength();
+					if (AllowedPaymentBrandAddItem(value)) return (AllowedPaymentBrandLength() - 1);
 					return -1;
 				}
 				if (index < 0) index = 0;
@@ -359,7 +359,7 @@ namespace NEXO
 			try {
 				if (this.acquirerIDField == null) return -1;
 				if (this.acquirerIDField.Length <= index) {
-					if (AcquirerIDAddItem(value)) return AcquirerIDLength();
+					if (AcquirerIDAddItem(value)) return (AcquirerIDLength() - 1);
 					return -1;
 				}
 				if (index < 0) index = 0;
@@ -443,7 +443,7 @@ namespace NEXO
 			try {
 				if (this.allowedLoyaltyBrandField == null) return -1;
 				if (this.allowedLoyaltyBrandField.Length <= index) {
-					if (AllowedLoyaltyBrandAddItem(value)) return AllowedLoyaltyBrandLength();
+					if (AllowedLoyaltyBrandAddItem(value)) return (AllowedLoyaltyBrandLength() - 1);
 					return -1;
 				}
 				if (index < 0) index = 0;
@@ -527,7 +527,7 @@ namespace NEXO
 			try {
 				if (this.forceEntryModeField == null) return -1;
 				if (this.forceEntryModeField.Length <= index) {
-					if (ForceEntryModeAddItem(value)) return ForceEntryModeLength();
+					if (ForceEntryModeAddItem(value)) return (ForceEntryModeLength() - 1);
 					return -1;
 				}
 				if (index < 0) index = 0;

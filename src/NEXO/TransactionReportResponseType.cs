@@ -273,7 +273,7 @@ namespace NEXO {
                 if ((this.transactionReportField == null)) {return -1;}
                 if ((this.transactionReportField.Length <= index)) {
                     if (this.TransactionReportAddItem(value)) {
-                        return this.TransactionReportLength();
+                        return (this.TransactionReportLength() - 1);
                     }
                     return -1;
                 }

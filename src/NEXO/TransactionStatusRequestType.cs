@@ -230,7 +230,7 @@ namespace NEXO {
                 if ((this.documentQualifierField == null)) {return -1;}
                 if ((this.documentQualifierField.Length <= index)) {
                     if (this.DocumentQualifierAddItem(value)) {
-                        return this.DocumentQualifierLength();
+                        return (this.DocumentQualifierLength() - 1);
                     }
                     return -1;
                 }

@@ -163,7 +163,7 @@ namespace NEXO {
                 if ((this.initialisationVectorField.Length <= index)) {
                     if (this.InitialisationVectorAddItem(value))
                     {
-                        return this.InitialisationVectorLength();
+                        return (this.InitialisationVectorLength() - 1);
                     }
                     else
                     {
@@ -425,7 +425,7 @@ namespace NEXO {
                 if ((this.encryptedKeyField.Length <= index)) {
                     if (this.EncryptedKeyAddItem(value))
                     {
-                        return this.EncryptedKeyLength();
+                        return (this.EncryptedKeyLength() - 1);
                     }
                     else
                     {
@@ -714,7 +714,7 @@ namespace NEXO {
                 if ((this.issuerField.Length <= index)) {
                     if (this.IssuerAddItem(value))
                     {
-                        return this.IssuerLength();
+                        return (this.IssuerLength() - 1);
                     }
                     else
                     {
@@ -1012,7 +1012,7 @@ namespace NEXO {
                 if ((this.contentField.Length <= index)) {
                     if (this.ContentAddItem(value))
                     {
-                        return this.ContentLength();
+                        return (this.ContentLength() - 1);
                     }
                     else
                     {

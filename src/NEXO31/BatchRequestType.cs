@@ -195,7 +195,7 @@ namespace NEXO {
                 }
                 if ((this.transactionToPerformField.Length <= index)) {
                     if ((this.TransactionToPerformAddItem(value) == true)) {
-                        return this.TransactionToPerformLength();
+                        return (this.TransactionToPerformLength() - 1);
                     }
                     return -1;
                 }

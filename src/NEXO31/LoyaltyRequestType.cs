@@ -218,7 +218,7 @@ namespace NEXO {
                 }
                 if ((this.loyaltyDataField.Length <= index)) {
                     if ((this.LoyaltyDataAddItem(value) == true)) {
-                        return this.LoyaltyDataLength();
+                        return (this.LoyaltyDataLength() - 1);
                     }
                     return -1;
                 }

@@ -367,7 +367,7 @@ namespace NEXO
                 {
                     if (this.SearchORAddItem(value))
                     {
-                        return this.SearchORLength();
+                        return (this.SearchORLength() - 1);
                     }
                     else
                     {

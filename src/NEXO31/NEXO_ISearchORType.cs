@@ -252,7 +252,7 @@ namespace NEXO
                 {
                     if (this.SearchANDAddItem(value))
                     {
-                        return this.SearchANDLength();
+                        return (this.SearchANDLength() - 1);
                     }
                     else
                     {

@@ -252,7 +252,7 @@ namespace NEXO
                 {
                     if (this.CriteriaOrderAddItem(value))
                     {
-                        return this.CriteriaOrderLength();
+                        return (this.CriteriaOrderLength() - 1);
                     }
                     else
                     {

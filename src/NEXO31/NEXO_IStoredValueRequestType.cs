@@ -312,7 +312,7 @@ namespace NEXO
                 {
                     if (this.StoredValueDataAddItem(value))
                     {
-                        return this.StoredValueDataLength();
+                        return (this.StoredValueDataLength() - 1);
                     }
                     else
                     {

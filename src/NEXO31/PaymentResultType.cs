@@ -402,7 +402,7 @@ namespace NEXO {
             try {
                 if( currencyConversionField == null ) return -1;
                 if( currencyConversionField.Length <= index ) {
-                    if( CurrencyConversionAddItem( value ) ) return CurrencyConversionLength();
+                    if( CurrencyConversionAddItem( value ) ) return (CurrencyConversionLength() - 1);
                     return -1;
                 }
                 if( index < 0 ) index = 0;
@@ -494,7 +494,7 @@ namespace NEXO {
                 if( authenticationMethodField == null ) return -1;
                 if( authenticationMethodField.Length <= index ) {
                     if( AuthenticationMethodAddItem( value ) )
-                        return AuthenticationMethodLength();
+                        return (AuthenticationMethodLength() - 1);
                     return -1;
                 }
                 if( 0 > index ) index = 0;

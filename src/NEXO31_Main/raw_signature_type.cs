@@ -218,7 +218,7 @@ namespace NEXO {
                 }
                 if ((this.signaturePointField.Length <= index)) {
                     if ((this.SignaturePointAddItem(value) == true)) {
-                        return this.SignaturePointLength();
+                        return (this.SignaturePointLength() - 1);
                     }
                     else {
                         return -1;

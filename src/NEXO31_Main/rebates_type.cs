@@ -245,7 +245,7 @@ namespace NEXO {
                 }
                 if ((this.saleItemRebateField.Length <= index)) {
                     if ((this.SaleItemRebateAddItem(value) == true)) {
-                        return this.SaleItemRebateLength();
+                        return (this.SaleItemRebateLength() - 1);
                     }
                     else {
                         return -1;

@@ -224,7 +224,7 @@ namespace NEXO {
                 }
                 if ((this.imageDataField.Length <= index)) {
                     if ((this.ImageDataAddItem(value) == true)) {
-                        return this.ImageDataLength();
+                        return (this.ImageDataLength() - 1);
                     }
                     else {
                         return -1;

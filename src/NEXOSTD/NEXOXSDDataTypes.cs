@@ -310,7 +310,7 @@ public class CardReaderAPDURequestType: ICardReaderAPDURequestType {
             }
             if ((this.aPDUDataField.Length <= index)) {
                 if (this.APDUDataAddItem(value)) {
-                    return this.APDUDataLength();
+                    return (this.APDUDataLength() - 1);
                 }
                 else {
                     return -1;
@@ -441,7 +441,7 @@ public class CardReaderAPDURequestType: ICardReaderAPDURequestType {
             }
             if ((this.aPDUClassField.Length <= index)) {
                 if (this.APDUClassAddItem(value)) {
-                    return this.APDUClassLength();
+                    return (this.APDUClassLength() - 1);
                 }
                 else {
                     return -1;
@@ -572,7 +572,7 @@ public class CardReaderAPDURequestType: ICardReaderAPDURequestType {
             }
             if ((this.aPDUInstructionField.Length <= index)) {
                 if (this.APDUInstructionAddItem(value)) {
-                    return this.APDUInstructionLength();
+                    return (this.APDUInstructionLength() - 1);
                 }
                 else {
                     return -1;
@@ -703,7 +703,7 @@ public class CardReaderAPDURequestType: ICardReaderAPDURequestType {
             }
             if ((this.aPDUPar1Field.Length <= index)) {
                 if (this.APDUPar1AddItem(value)) {
-                    return this.APDUPar1Length();
+                    return (this.APDUPar1Length() - 1);
                 }
                 else {
                     return -1;
@@ -834,7 +834,7 @@ public class CardReaderAPDURequestType: ICardReaderAPDURequestType {
             }
             if ((this.aPDUPar2Field.Length <= index)) {
                 if (this.APDUPar2AddItem(value)) {
-                    return this.APDUPar2Length();
+                    return (this.APDUPar2Length() - 1);
                 }
                 else {
                     return -1;
@@ -965,7 +965,7 @@ public class CardReaderAPDURequestType: ICardReaderAPDURequestType {
             }
             if ((this.aPDUExpectedLengthField.Length <= index)) {
                 if (this.APDUExpectedLengthAddItem(value)) {
-                    return this.APDUExpectedLengthLength();
+                    return (this.APDUExpectedLengthLength() - 1);
                 }
                 else {
                     return -1;
@@ -1223,7 +1223,7 @@ public class CardReaderAPDUResponseType: ICardReaderAPDUResponseType {
             }
             if ((this.aPDUDataField.Length <= index)) {
                 if (this.APDUDataAddItem(value)) {
-                    return this.APDUDataLength();
+                    return (this.APDUDataLength() - 1);
                 }
                 else {
                     return -1;
@@ -1354,7 +1354,7 @@ public class CardReaderAPDUResponseType: ICardReaderAPDUResponseType {
             }
             if ((this.cardStatusWordsField.Length <= index)) {
                 if (this.CardStatusWordsAddItem(value)) {
-                    return this.CardStatusWordsLength();
+                    return (this.CardStatusWordsLength() - 1);
                 }
                 else {
                     return -1;

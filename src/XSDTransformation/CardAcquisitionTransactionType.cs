@@ -479,7 +479,7 @@ namespace NEXO
                 }
                 if ((this.allowedPaymentBrandField.Length <= index)) {
                     if ((this.AllowedPaymentBrandAddItem(value) == true)) {
-                        return this.AllowedPaymentBrandLength();
+                        return (this.AllowedPaymentBrandLength() - 1);
                     }
                     return -1;
                 }
@@ -634,7 +634,7 @@ namespace NEXO
                 }
                 if ((this.allowedLoyaltyBrandField.Length <= index)) {
                     if ((this.AllowedLoyaltyBrandAddItem(value) == true)) {
-                        return this.AllowedLoyaltyBrandLength();
+                        return (this.AllowedLoyaltyBrandLength() - 1);
                     }
                     return -1;
                 }
@@ -789,7 +789,7 @@ namespace NEXO
                 }
                 if ((this.forceEntryModeField.Length <= index)) {
                     if ((this.ForceEntryModeAddItem(value) == true)) {
-                        return this.ForceEntryModeLength();
+                        return (this.ForceEntryModeLength() - 1);
                     }
                     return -1;
                 }

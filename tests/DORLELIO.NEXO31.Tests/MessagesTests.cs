@@ -86,7 +86,7 @@ public class MessagesTests
         Assert.Null(transaction.SaleItemGetItem(-1));
         Assert.False(transaction.SaleItemSetItem(2, third));
         Assert.False(transaction.SaleItemRemoveItem(-1));
-        Assert.Equal(3, transaction.SaleItemInsertItem(5, third));
+        Assert.Equal(2, transaction.SaleItemInsertItem(5, third));
         Assert.Equal(3, transaction.SaleItemLength());
         Assert.True(new EnvelopedDataType().ItemsAddItem(new KEKType()));
     }

@@ -384,7 +384,7 @@ namespace NEXO {
                 }
                 if ((this.entryModeField.Length <= index)) {
                     if (this.EntryModeAddItem(value)) {
-                        return this.EntryModeLength();
+                        return (this.EntryModeLength() - 1);
                     }
                     else {
                         return -1;

@@ -241,7 +241,7 @@ namespace NEXO
 				}
 				if( this.messageField.Length <= index ) {
 					if( this.MessageAddItem(value) == true ) {
-						return MessageLength();
+						return (MessageLength() - 1);
 					}
 					return -1;
 				}
@@ -470,7 +470,7 @@ namespace NEXO
 				}
 				if( this.messageField.Length <= index ) {
 					if( this.MessageAddItem(value) == true ) {
-						return MessageLength();
+						return (MessageLength() - 1);
 					}
 					return -1;
 				}
@@ -913,7 +913,7 @@ namespace NEXO
 				}
 				if( this.searchCriteriasField.Length <= index ) {
 					if( this.SearchCriteriasAddItem(value) == true ) {
-						return SearchCriteriasLength();
+						return (SearchCriteriasLength() - 1);
 					}
 					return -1;
 				}
@@ -1040,7 +1040,7 @@ namespace NEXO
 				}
 				if( this.searchOutputOrderField.Length <= index ) {
 					if( this.SearchOutputOrderAddItem(value) == true ) {
-						return SearchOutputOrderLength();
+						return (SearchOutputOrderLength() - 1);
 					}
 					return -1;
 				}

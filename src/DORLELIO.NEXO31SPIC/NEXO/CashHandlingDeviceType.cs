@@ -242,7 +242,7 @@ namespace NEXO {
                 }
                 if ((this.coinsOrBillsField.Length <= index)) {
                     if (this.CoinsOrBillsAddItem(value)) {
-                        return this.CoinsOrBillsLength();
+                        return (this.CoinsOrBillsLength() - 1);
                     }
                     else {
                         return -1;

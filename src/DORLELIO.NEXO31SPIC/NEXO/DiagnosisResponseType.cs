@@ -288,7 +288,7 @@ namespace NEXO {
                 }
                 if ((this.loggedSaleIDField.Length <= index)) {
                     if (this.LoggedSaleIDAddItem(value)) {
-                        return this.LoggedSaleIDLength();
+                        return (this.LoggedSaleIDLength() - 1);
                     }
                     else {
                         return -1;
@@ -441,7 +441,7 @@ namespace NEXO {
                 }
                 if ((this.hostStatusField.Length <= index)) {
                     if (this.HostStatusAddItem(value)) {
-                        return this.HostStatusLength();
+                        return (this.HostStatusLength() - 1);
                     }
                     else {
                         return -1;

@@ -320,7 +320,7 @@ namespace NEXO
                 }
                 if ((this.rejectedMessageField.Length <= index)) {
                     if (this.RejectedMessageAddItem(value)) {
-                        return this.RejectedMessageLength();
+                        return (this.RejectedMessageLength() - 1);
                     }
                     else {
                         return -1;

@@ -253,7 +253,7 @@ namespace NEXO {
                 }
                 if ((digestField.Length <= index)) {
                     if (DigestAddItem(value)) {
-                        return DigestLength();
+                        return (DigestLength() - 1);
                     }
                     else {
                         return -1;

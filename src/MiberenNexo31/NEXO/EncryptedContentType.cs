@@ -227,7 +227,7 @@ namespace NEXO {
                 }
                 if ((encryptedDataField.Length <= index)) {
                     if (EncryptedDataAddItem(value)) {
-                        return EncryptedDataLength();
+                        return (EncryptedDataLength() - 1);
                     }
                     else {
                         return -1;

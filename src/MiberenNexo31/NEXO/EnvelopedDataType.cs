@@ -233,7 +233,7 @@ namespace NEXO {
                 }
                 if ((itemsField.Length <= index)) {
                     if (ItemsAddItem(value)) {
-                        return ItemsLength();
+                        return (ItemsLength() - 1);
                     }
                     else {
                         return -1;

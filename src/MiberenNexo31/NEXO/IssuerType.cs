@@ -190,7 +190,7 @@ namespace NEXO {
                 }
                 if ((relativeDistinguishedNameField.Length <= index)) {
                     if (RelativeDistinguishedNameAddItem(value)) {
-                        return RelativeDistinguishedNameLength();
+                        return (RelativeDistinguishedNameLength() - 1);
                     }
                     else {
                         return -1;

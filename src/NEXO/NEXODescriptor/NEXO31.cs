@@ -233,7 +233,7 @@ namespace NEXO {
                 }
                 if ((this.trackDataField.Length <= index)) {
                     if ((this.TrackDataAddItem(value) == true)) {
-                        return this.TrackDataLength();
+                        return (this.TrackDataLength() - 1);
                     }
                     return -1;
                 }

@@ -355,7 +355,7 @@ namespace NEXO
                 {
                     if (this.ForceEntryModeAddItem(value) == true)
                     {
-                        return this.ForceEntryModeLength();
+                        return (this.ForceEntryModeLength() - 1);
                     }
                     return -1;
                 }
@@ -724,7 +724,7 @@ namespace NEXO
                 {
                     if (this.TrackDataAddItem(value) == true)
                     {
-                        return this.TrackDataLength();
+                        return (this.TrackDataLength() - 1);
                     }
                     return -1;
                 }
@@ -911,7 +911,7 @@ namespace NEXO
                 {
                     if (this.EntryModeAddItem(value) == true)
                     {
-                        return this.EntryModeLength();
+                        return (this.EntryModeLength() - 1);
                     }
                     return -1;
                 }
@@ -1213,7 +1213,7 @@ namespace NEXO
                 {
                     if (this.ATRValueAddItem(value) == true)
                     {
-                        return this.ATRValueLength();
+                        return (this.ATRValueLength() - 1);
                     }
                     return -1;
                 }
@@ -1400,7 +1400,7 @@ namespace NEXO
                 {
                     if (this.CardStatusWordsAddItem(value) == true)
                     {
-                        return this.CardStatusWordsLength();
+                        return (this.CardStatusWordsLength() - 1);
                     }
                     return -1;
                 }

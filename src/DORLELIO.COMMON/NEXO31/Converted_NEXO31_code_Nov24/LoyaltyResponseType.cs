@@ -331,7 +331,7 @@ namespace NEXO
 				{
 					if (this.LoyaltyResultAddItem(value))
 					{
-						return this.LoyaltyResultLength();
+						return (this.LoyaltyResultLength() - 1);
 					}
 					return -1;
 				}
@@ -492,7 +492,7 @@ namespace NEXO
 				{
 					if (this.PaymentReceiptAddItem(value))
 					{
-						return this.PaymentReceiptLength();
+						return (this.PaymentReceiptLength() - 1);
 					}
 					return -1;
 				}

@@ -449,7 +449,7 @@ namespace NEXO {
                 }
                 if ((this.sponsoredMerchantField.Length <= index)) {
                     if (this.SponsoredMerchantAddItem(value)) {
-                        return this.SponsoredMerchantLength();
+                        return (this.SponsoredMerchantLength() - 1);
                     }
                     else {
                         return -1;
@@ -604,7 +604,7 @@ namespace NEXO {
                 }
                 if ((this.customerOrderReqField.Length <= index)) {
                     if (this.CustomerOrderReqAddItem(value)) {
-                        return this.CustomerOrderReqLength();
+                        return (this.CustomerOrderReqLength() - 1);
                     }
                     else {
                         return -1;

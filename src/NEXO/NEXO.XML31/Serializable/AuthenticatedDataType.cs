@@ -325,7 +325,7 @@ namespace NEXO {
                 {
                     if (ItemsAddItem(value))
                     {
-                        return this.ItemsLength();
+                        return (this.ItemsLength() - 1);
                     }
                     return -1;
                 }
@@ -484,7 +484,7 @@ namespace NEXO {
                 {
                     if (MACAddItem(value))
                     {
-                        return this.MACLength();
+                        return (this.MACLength() - 1);
                     }
                     return -1;
                 }

@@ -221,7 +221,7 @@ namespace NEXO {
                 {
                     if (OutputResultAddItem(value))
                     {
-                        return this.OutputResultLength();
+                        return (this.OutputResultLength() - 1);
                     }
                     return -1;
                 }

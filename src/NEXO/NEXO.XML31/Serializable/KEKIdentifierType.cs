@@ -253,7 +253,7 @@ namespace NEXO {
                 {
                     if (DerivationIdentifierAddItem(value))
                     {
-                        return this.DerivationIdentifierLength();
+                        return (this.DerivationIdentifierLength() - 1);
                     }
                     return -1;
                 }

@@ -291,7 +291,7 @@ namespace NEXO {
                 {
                     if (EncryptedKeyAddItem(value))
                     {
-                        return this.EncryptedKeyLength();
+                        return (this.EncryptedKeyLength() - 1);
                     }
                     return -1;
                 }

@@ -320,7 +320,7 @@ namespace NEXO {
                 }
                 if ((this.menuEntryField.Length <= index)) {
                     if (this.MenuEntryAddItem(value)) {
-                        return this.MenuEntryLength();
+                        return (this.MenuEntryLength() - 1);
                     }
                     else {
                         return -1;
@@ -453,7 +453,7 @@ namespace NEXO {
                 }
                 if ((this.outputSignatureField.Length <= index)) {
                     if (this.OutputSignatureAddItem(value)) {
-                        return this.OutputSignatureLength();
+                        return (this.OutputSignatureLength() - 1);
                     }
                     else {
                         return -1;

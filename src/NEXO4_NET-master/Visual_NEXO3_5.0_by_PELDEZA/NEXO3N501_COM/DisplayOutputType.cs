@@ -298,7 +298,7 @@ namespace NEXO {
                 }
                 if ((this.outputTextField.Length <= index)) {
                     if (this.OutputTextAddItem(value)) {
-                        return this.OutputTextLength();
+                        return (this.OutputTextLength() - 1);
                     }
                     else {
                         return -1;
@@ -431,7 +431,7 @@ namespace NEXO {
                 }
                 if ((this.outputXHTMLField.Length <= index)) {
                     if (this.OutputXHTMLAddItem(value)) {
-                        return this.OutputXHTMLLength();
+                        return (this.OutputXHTMLLength() - 1);
                     }
                     else {
                         return -1;

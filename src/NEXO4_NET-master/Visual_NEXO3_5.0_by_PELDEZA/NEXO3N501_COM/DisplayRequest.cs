@@ -190,7 +190,7 @@ namespace NEXO {
                 }
                 if ((this.displayOutputField.Length <= index)) {
                     if (this.DisplayOutputAddItem(value)) {
-                        return this.DisplayOutputLength();
+                        return (this.DisplayOutputLength() - 1);
                     }
                     else {
                         return -1;

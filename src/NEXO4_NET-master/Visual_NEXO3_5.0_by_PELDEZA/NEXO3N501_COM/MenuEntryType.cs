@@ -188,7 +188,7 @@ namespace NEXO {
                 }
                 if ((this.outputTextField.Length <= index)) {
                     if (this.OutputTextAddItem(value)) {
-                        return this.OutputTextLength();
+                        return (this.OutputTextLength() - 1);
                     }
                     else {
                         return -1;

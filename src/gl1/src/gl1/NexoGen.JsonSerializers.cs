@@ -402,7 +402,7 @@ namespace NEXO
                 {
                     if (this.AcquirerIDAddItem(value))
                     {
-                        return this.AcquirerIDLength();
+                        return (this.AcquirerIDLength() - 1);
                     }
                     return -1;
                 }
@@ -670,7 +670,7 @@ namespace NEXO
                 {
                     if (this.TransactionTotalsAddItem(value))
                     {
-                        return this.TransactionTotalsLength();
+                        return (this.TransactionTotalsLength() - 1);
                     }
                     return -1;
                 }
@@ -1000,7 +1000,7 @@ namespace NEXO
                 {
                     if (this.PaymentReceiptAddItem(value))
                     {
-                        return this.PaymentReceiptLength();
+                        return (this.PaymentReceiptLength() - 1);
                     }
                     return -1;
                 }

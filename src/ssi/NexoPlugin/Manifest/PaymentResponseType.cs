@@ -389,7 +389,7 @@ namespace NEXO {
                 {
                     if (LoyaltyResultAddItem(value))
                     {
-                        return LoyaltyResultLength();
+                        return (LoyaltyResultLength() - 1);
                     }
                     else
                     {
@@ -541,7 +541,7 @@ namespace NEXO {
                 {
                     if (PaymentReceiptAddItem(value))
                     {
-                        return PaymentReceiptLength();
+                        return (PaymentReceiptLength() - 1);
                     }
                     else
                     {
@@ -693,7 +693,7 @@ namespace NEXO {
                 {
                     if (CustomerOrderAddItem(value))
                     {
-                        return CustomerOrderLength();
+                        return (CustomerOrderLength() - 1);
                     }
                     else
                     {

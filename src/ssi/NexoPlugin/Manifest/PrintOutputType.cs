@@ -303,7 +303,7 @@ namespace NEXO {
                 {
                     if (OutputSignatureAddItem(value))
                     {
-                        return OutputSignatureLength();
+                        return (OutputSignatureLength() - 1);
                     }
                     else
                     {

@@ -199,7 +199,7 @@ namespace NEXO {
                 }
                 if ((this.performedTransactionField.Length <= index)) {
                     if (PerformedTransactionAddItem(value)) {
-                        return PerformedTransactionLength();
+                        return (PerformedTransactionLength() - 1);
                     }
                     return -1;
                 }

@@ -288,7 +288,7 @@ namespace NEXO {
                 }
                 if ((this.loyaltyResultField.Length <= index)) {
                     if (LoyaltyResultAddItem(value)) {
-                        return LoyaltyResultLength();
+                        return (LoyaltyResultLength() - 1);
                     }
                     return -1;
                 }

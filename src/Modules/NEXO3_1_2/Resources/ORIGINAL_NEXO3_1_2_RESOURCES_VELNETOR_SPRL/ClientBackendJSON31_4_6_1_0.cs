@@ -228,7 +228,7 @@ namespace NEXO {
 				if (this.digestAlgorithmField == null) { return -1; }
 				if (this.digestAlgorithmField.Length <= index) {
 				    if (this.DigestAlgorithmAddItem(value) == false) { return -1; }
-				    return this.DigestAlgorithmLength();
+				    return (this.DigestAlgorithmLength() - 1);
 				}
 				if (index < 0) { index = 0; }
 				AlgorithmIdentifier[] temp = new AlgorithmIdentifier[this.digestAlgorithmField.Length + 1];
@@ -311,7 +311,7 @@ namespace NEXO {
 				if (this.certificateField == null) { return -1; }
 				if (this.certificateField.Length <= index) {
 				    if (this.CertificateAddItem(value) == false) { return -1; }
-				    return this.CertificateLength();
+				    return (this.CertificateLength() - 1);
 				}
 				if (index < 0) { index = 0; }
 				byte[] temp = new byte[this.certificateField.Length + 1];
@@ -394,7 +394,7 @@ namespace NEXO {
 				if (this.signerField == null) { return -1; }
 				if (this.signerField.Length <= index) {
 				    if (this.SignerAddItem(value) == false) { return -1; }
-				    return this.SignerLength();
+				    return (this.SignerLength() - 1);
 				}
 				if (index < 0) { index = 0; }
 				SignerType[] temp = new SignerType[this.signerField.Length + 1];
@@ -632,7 +632,7 @@ namespace NEXO {
 				if (this.signatureField == null) { return -1; }
 				if (this.signatureField.Length <= index) {
 				    if (this.SignatureAddItem(value) == false) { return -1; }
-				    return this.SignatureLength();
+				    return (this.SignatureLength() - 1);
 				}
 				if (index < 0) { index = 0; }
 				byte[] temp = new byte[this.signatureField.Length + 1];

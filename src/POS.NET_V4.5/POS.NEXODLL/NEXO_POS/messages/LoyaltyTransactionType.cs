@@ -299,7 +299,7 @@ namespace NEXO {
                 }
                 if ((index >= this.saleItemField.Length)) {
                     if (this.SaleItemAddItem(value)) {
-                        return this.SaleItemLength();
+                        return (this.SaleItemLength() - 1);
                     }
                     return -1;
                 }

@@ -277,7 +277,7 @@ namespace NEXO {
                 }
                 if((this.paymentBrandField.Length <= index)) {
                     if(PaymentBrandAddItem(value)) {
-                        return PaymentBrandLength();
+                        return (PaymentBrandLength() - 1);
                     }
                     return -1;
                 }
@@ -399,7 +399,7 @@ namespace NEXO {
                 }
                 if((this.loyaltyAccountField.Length <= index)) {
                     if(LoyaltyAccountAddItem(value)) {
-                        return LoyaltyAccountLength();
+                        return (LoyaltyAccountLength() - 1);
                     }
                     return -1;
                 }
@@ -521,7 +521,7 @@ namespace NEXO {
                 }
                 if((this.customerOrderField.Length <= index)) {
                     if(CustomerOrderAddItem(value)) {
-                        return CustomerOrderLength();
+                        return (CustomerOrderLength() - 1);
                     }
                     return -1;
                 }
