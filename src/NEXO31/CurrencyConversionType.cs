@@ -119,7 +119,7 @@ namespace NEXO {
             }
             set {
                 this.customerApprovedFlagField = value;
-                customerApprovedFlagField_XSD_HasBeenSet = this.customerApprovedFlagField;
+                customerApprovedFlagField_XSD_HasBeenSet = true;
             }
         }
 

@@ -238,7 +238,7 @@ namespace NEXO {
             }
             set {
                 this.onlineFlagField = value;
-                onlineFlagField_XSD_HasBeenSet = this.onlineFlagField;
+                onlineFlagField_XSD_HasBeenSet = true;
             }
         }
 

@@ -261,7 +261,7 @@ namespace NEXO {
             }
             set {
                 this.waitUserValidationFlagField = value;
-                this.waitUserValidationFlagField_XSD_HasBeenSet = this.waitUserValidationFlagField;
+                this.waitUserValidationFlagField_XSD_HasBeenSet = true;
             }
         }
         

@@ -144,7 +144,7 @@ namespace NEXO
             set
             {
                 this.leaveCardFlagField = value;
-                this.leaveCardFlagField_XSD_HasBeenSet = this.leaveCardFlagField;
+                this.leaveCardFlagField_XSD_HasBeenSet = true;
             }
         }
         

@@ -133,7 +133,7 @@ namespace NEXO {
             }
             set {
                 this.responseRequiredFlagField = value;
-                this.responseRequiredFlagField_XSD_HasBeenSet = this.responseRequiredFlagField;
+                this.responseRequiredFlagField_XSD_HasBeenSet = true;
             }
         }
 

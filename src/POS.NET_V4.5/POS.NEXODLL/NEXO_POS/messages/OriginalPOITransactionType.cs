@@ -149,7 +149,7 @@ namespace NEXO {
             }
             set {
                 this.reuseCardDataFlagField = value;
-                this.reuseCardDataFlagField_XSD_HasBeenSet = this.reuseCardDataFlagField;
+                this.reuseCardDataFlagField_XSD_HasBeenSet = true;
             }
         }
         
