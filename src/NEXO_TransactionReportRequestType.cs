@@ -6,7 +6,7 @@ namespace NEXO
     public interface ITransactionReportRequestType
     {
         [System.Runtime.InteropServices.DispId(2)]
-        SearchANDType[] SearchCriterias
+        SearchORType[] SearchCriterias
         {
             get;
             set;
@@ -47,19 +47,19 @@ namespace NEXO
         int SearchCriteriasLength();
 
         [System.Runtime.InteropServices.DispId(10)]
-        SearchANDType SearchCriteriasGetItem(int index);
+        SearchORType SearchCriteriasGetItem(int index);
 
         [System.Runtime.InteropServices.DispId(11)]
-        bool SearchCriteriasSetItem(int index, SearchANDType value);
+        bool SearchCriteriasSetItem(int index, SearchORType value);
 
         [System.Runtime.InteropServices.DispId(12)]
-        bool SearchCriteriasAddItem(SearchANDType value);
+        bool SearchCriteriasAddItem(SearchORType value);
 
         [System.Runtime.InteropServices.DispId(13)]
         bool SearchCriteriasRemoveItem(int index);
 
         [System.Runtime.InteropServices.DispId(14)]
-        int SearchCriteriasInsertItem(int index, SearchANDType value);
+        int SearchCriteriasInsertItem(int index, SearchORType value);
 
         [System.Runtime.InteropServices.DispId(15)]
         int SearchOutputOrderLength();

@@ -513,21 +513,21 @@ namespace NEXO
     public interface ISearchCriteriasType
     {
         [DispId(1)]
-        SearchANDType[] SearchOR { get; set; }
+        SearchORType[] SearchOR { get; set; }
         [DispId(2)]
         string XSD_ClassName { get; }
         [DispId(5)]
         int SearchORLength();
         [DispId(6)]
-        SearchANDType SearchORGetItem(int index);
+        SearchORType SearchORGetItem(int index);
         [DispId(7)]
-        bool SearchORSetItem(int index, SearchANDType value);
+        bool SearchORSetItem(int index, SearchORType value);
         [DispId(8)]
-        bool SearchORAddItem(SearchANDType value);
+        bool SearchORAddItem(SearchORType value);
         [DispId(9)]
         bool SearchORRemoveItem(int index);
         [DispId(10)]
-        int SearchORInsertItem(int index, SearchANDType value);
+        int SearchORInsertItem(int index, SearchORType value);
     }
 
     [Guid("4c092f34-1758-4143-bfae-e97b07ef6733")]

@@ -135,7 +135,7 @@ namespace NEXO
     public class SearchCriteriasType : ISearchCriteriasType
     {
         
-        private SearchANDType[] searchORField = new SearchANDType[0];
+        private SearchORType[] searchORField = new SearchORType[0];
         
         private bool _XSD_Optimizing = false;
 
@@ -154,7 +154,7 @@ namespace NEXO
         }
     
         [System.Xml.Serialization.XmlElementAttribute("SearchOR", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public SearchANDType[] SearchOR
+        public SearchORType[] SearchOR
         {
             get
             {
@@ -172,7 +172,7 @@ namespace NEXO
             {
                 if ((value == null))
                 {
-                    this.searchORField = new SearchANDType[0];
+                    this.searchORField = new SearchORType[0];
                 }
                 else
                 {
@@ -240,7 +240,7 @@ namespace NEXO
             }
         }
 
-        public SearchANDType SearchORGetItem(int index)
+        public SearchORType SearchORGetItem(int index)
         {
             try
             {
@@ -264,7 +264,7 @@ namespace NEXO
             }
         }
 
-        public bool SearchORSetItem(int index, SearchANDType value)
+        public bool SearchORSetItem(int index, SearchORType value)
         {
             try
             {
@@ -289,7 +289,7 @@ namespace NEXO
             }
         }
 
-        public bool SearchORAddItem(SearchANDType value)
+        public bool SearchORAddItem(SearchORType value)
         {
             try
             {
@@ -297,7 +297,7 @@ namespace NEXO
                 {
                     return false;
                 }
-                SearchANDType[] tmpArray = new SearchANDType[(this.searchORField.Length + 1)];
+                SearchORType[] tmpArray = new SearchORType[(this.searchORField.Length + 1)];
                 int i_SearchOR = 0;
                 for (
                 ; (i_SearchOR < this.searchORField.Length); 
@@ -331,7 +331,7 @@ namespace NEXO
                 {
                     return false;
                 }
-                SearchANDType[] tmpArray = new SearchANDType[(this.searchORField.Length - 1)];
+                SearchORType[] tmpArray = new SearchORType[(this.searchORField.Length - 1)];
                 int i_SearchOR = 0;
                 for (
                 ; (i_SearchOR < index); 
@@ -355,7 +355,7 @@ namespace NEXO
             }
         }
 
-        public int SearchORInsertItem(int index, SearchANDType value)
+        public int SearchORInsertItem(int index, SearchORType value)
         {
             try
             {
@@ -378,7 +378,7 @@ namespace NEXO
                 {
                     index = 0;
                 }
-                SearchANDType[] tmpArray = new SearchANDType[(this.searchORField.Length + 1)];
+                SearchORType[] tmpArray = new SearchORType[(this.searchORField.Length + 1)];
                 int i_SearchOR = 0;
                 for (
                 ; (i_SearchOR < index); 

@@ -83,9 +83,15 @@ public class ServicesTests
         NexoTransactionReport sale = new NexoTransactionReport();
         sale.RequestData.BlockStart = "1";
         sale.RequestData.BlockStop = "10";
+        SearchORType both = new SearchORType();
+        both.SearchANDAddItem(new SearchANDType() { Target = "SaleID", Value = "SALE-1" });
+        both.SearchANDAddItem(new SearchANDType() { Target = "POIID", Value = "POI-1" });
+        sale.RequestData.SearchCriteriasAddItem(both);
         Exchange(sale, "Service", "TransactionReport", poi =>
         {
             Assert.Equal("10", poi.RequestData.BlockStop);
+            Assert.Equal(1, poi.RequestData.SearchCriteriasLength());
+            Assert.Equal("POIID", poi.RequestData.SearchCriteriasGetItem(0).SearchANDGetItem(1).Target);
             poi.Response = new NexoResponseType() { Result = ResultEnumeration.Partial };
         });
         Assert.Equal(ResultEnumeration.Partial, sale.Response.Result);

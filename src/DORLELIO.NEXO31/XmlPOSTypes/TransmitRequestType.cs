@@ -656,7 +656,7 @@ namespace NEXO
 	[ComVisible(true)]
 	public class TransactionReportRequestType : ITransactionReportRequestType {
 		
-		private SearchANDType[] searchCriteriasField = new SearchANDType[0];
+		private SearchORType[] searchCriteriasField = new SearchORType[0];
 		
 		private CriteriaOrderType[] searchOutputOrderField = new CriteriaOrderType[0];
 		
@@ -695,7 +695,7 @@ namespace NEXO
 		[System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[System.Xml.Serialization.XmlArrayItemAttribute("SearchOR", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[System.Xml.Serialization.XmlArrayItemAttribute("SearchAND", IsNullable=false, NestingLevel=1, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public SearchANDType[] SearchCriterias
+		public SearchORType[] SearchCriterias
 		{
 			get {
 				if( this.searchCriteriasField == null || this.searchCriteriasField.Length == 0 ) {
@@ -705,7 +705,7 @@ namespace NEXO
 			}
 			set {
 				if( value == null )
-					this.searchCriteriasField = new SearchANDType[0];
+					this.searchCriteriasField = new SearchORType[0];
 				else
 					this.searchCriteriasField = value;
 			}
@@ -818,7 +818,7 @@ namespace NEXO
 			return this.searchCriteriasField.Length;
 		}
 		
-		public SearchANDType SearchCriteriasGetItem( int index )
+		public SearchORType SearchCriteriasGetItem( int index )
 		{
 			try {
 				if( this.searchCriteriasField == null ) {
@@ -837,7 +837,7 @@ namespace NEXO
 			}
 		}
 		
-		public Boolean SearchCriteriasSetItem( int index, SearchANDType value )
+		public Boolean SearchCriteriasSetItem( int index, SearchORType value )
 		{
 			try {
 				if( this.searchCriteriasField == null ) {
@@ -857,13 +857,13 @@ namespace NEXO
 			}
 		}
 		
-		public Boolean SearchCriteriasAddItem( SearchANDType value )
+		public Boolean SearchCriteriasAddItem( SearchORType value )
 		{
 			try {
 				if( this.searchCriteriasField == null ) {
 					return false;
 				}
-				SearchANDType[] tmp = new SearchANDType[this.searchCriteriasField.Length + 1];
+				SearchORType[] tmp = new SearchORType[this.searchCriteriasField.Length + 1];
 				int i=0;
 				for( ; i < this.searchCriteriasField.Length; i++ ) {
 					tmp[i] = this.searchCriteriasField[i];
@@ -889,7 +889,7 @@ namespace NEXO
 				if( this.searchCriteriasField.Length <= index ) {
 					return false;
 				}
-				SearchANDType[] tmp = new SearchANDType[this.searchCriteriasField.Length - 1];
+				SearchORType[] tmp = new SearchORType[this.searchCriteriasField.Length - 1];
 				int i=0;
 				for( ; i < index; i++ ) {
 					tmp[i] = this.searchCriteriasField[i];
@@ -905,7 +905,7 @@ namespace NEXO
 			}
 		}
 		
-		public int SearchCriteriasInsertItem( int index, SearchANDType value )
+		public int SearchCriteriasInsertItem( int index, SearchORType value )
 		{
 			try {
 				if( this.searchCriteriasField == null ) {
@@ -920,7 +920,7 @@ namespace NEXO
 				if( index < 0 ) {
 					index = 0;
 				}
-				SearchANDType[] tmp = new SearchANDType[this.searchCriteriasField.Length + 1];
+				SearchORType[] tmp = new SearchORType[this.searchCriteriasField.Length + 1];
 				int i=0;
 				for( ; i < index; i++ ) {
 					tmp[i] = this.searchCriteriasField[i];
